@@ -9,10 +9,10 @@ namespace DAL
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SILOModel", Name="Bom_tbModelMasterDetails")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SILOModel", Name="Bom_tbModelMasterDetails")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Bom_tbModelMasterDetails : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Bom_tbModelMasterDetails : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MDD_ID
         {
@@ -48,7 +48,7 @@ namespace DAL
                 {
                     OnMDD_IDChanging(value);
                     ReportPropertyChanging("MDD_ID");
-                    _MDD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MDD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MDD_ID");
                     OnMDD_IDChanged();
                 }
@@ -61,7 +61,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MDD_Name
         {
@@ -73,7 +73,7 @@ namespace DAL
             {
                 OnMDD_NameChanging(value);
                 ReportPropertyChanging("MDD_Name");
-                _MDD_Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MDD_Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MDD_Name");
                 OnMDD_NameChanged();
             }
@@ -85,7 +85,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MMD_Code
         {
@@ -97,7 +97,7 @@ namespace DAL
             {
                 OnMMD_CodeChanging(value);
                 ReportPropertyChanging("MMD_Code");
-                _MMD_Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MMD_Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MMD_Code");
                 OnMMD_CodeChanged();
             }
@@ -109,7 +109,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MDD_Category
         {
@@ -121,7 +121,7 @@ namespace DAL
             {
                 OnMDD_CategoryChanging(value);
                 ReportPropertyChanging("MDD_Category");
-                _MDD_Category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MDD_Category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MDD_Category");
                 OnMDD_CategoryChanged();
             }
@@ -133,7 +133,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PMD_ID
         {
@@ -145,7 +145,7 @@ namespace DAL
             {
                 OnPMD_IDChanging(value);
                 ReportPropertyChanging("PMD_ID");
-                _PMD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PMD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PMD_ID");
                 OnPMD_IDChanged();
             }
@@ -157,7 +157,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MDD_LastApp
         {
@@ -169,7 +169,7 @@ namespace DAL
             {
                 OnMDD_LastAppChanging(value);
                 ReportPropertyChanging("MDD_LastApp");
-                _MDD_LastApp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MDD_LastApp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MDD_LastApp");
                 OnMDD_LastAppChanged();
             }
@@ -181,7 +181,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MDD_LastUser
         {
@@ -193,7 +193,7 @@ namespace DAL
             {
                 OnMDD_LastUserChanging(value);
                 ReportPropertyChanging("MDD_LastUser");
-                _MDD_LastUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MDD_LastUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MDD_LastUser");
                 OnMDD_LastUserChanged();
             }
@@ -205,7 +205,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> MDD_LastDate
         {
@@ -217,7 +217,7 @@ namespace DAL
             {
                 OnMDD_LastDateChanging(value);
                 ReportPropertyChanging("MDD_LastDate");
-                _MDD_LastDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MDD_LastDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MDD_LastDate");
                 OnMDD_LastDateChanged();
             }
@@ -238,10 +238,10 @@ namespace DAL
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SILOModel", Name="Bom_tbPartMasterDetails")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SILOModel", Name="Bom_tbPartMasterDetails")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Bom_tbPartMasterDetails : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Bom_tbPartMasterDetails : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -263,7 +263,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRMD_ID
         {
@@ -277,7 +277,7 @@ namespace DAL
                 {
                     OnPRMD_IDChanging(value);
                     ReportPropertyChanging("PRMD_ID");
-                    _PRMD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PRMD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PRMD_ID");
                     OnPRMD_IDChanged();
                 }
@@ -290,7 +290,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRMD_Name
         {
@@ -302,7 +302,7 @@ namespace DAL
             {
                 OnPRMD_NameChanging(value);
                 ReportPropertyChanging("PRMD_Name");
-                _PRMD_Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRMD_Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRMD_Name");
                 OnPRMD_NameChanged();
             }
@@ -314,7 +314,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRMD_Code
         {
@@ -326,7 +326,7 @@ namespace DAL
             {
                 OnPRMD_CodeChanging(value);
                 ReportPropertyChanging("PRMD_Code");
-                _PRMD_Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRMD_Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRMD_Code");
                 OnPRMD_CodeChanged();
             }
@@ -338,7 +338,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRMD_Category
         {
@@ -350,7 +350,7 @@ namespace DAL
             {
                 OnPRMD_CategoryChanging(value);
                 ReportPropertyChanging("PRMD_Category");
-                _PRMD_Category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRMD_Category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRMD_Category");
                 OnPRMD_CategoryChanged();
             }
@@ -362,7 +362,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PRMD_QTY
         {
@@ -374,7 +374,7 @@ namespace DAL
             {
                 OnPRMD_QTYChanging(value);
                 ReportPropertyChanging("PRMD_QTY");
-                _PRMD_QTY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRMD_QTY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRMD_QTY");
                 OnPRMD_QTYChanged();
             }
@@ -386,7 +386,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MDD_ID
         {
@@ -398,7 +398,7 @@ namespace DAL
             {
                 OnMDD_IDChanging(value);
                 ReportPropertyChanging("MDD_ID");
-                _MDD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MDD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MDD_ID");
                 OnMDD_IDChanged();
             }
@@ -410,7 +410,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRMD_LastApp
         {
@@ -422,7 +422,7 @@ namespace DAL
             {
                 OnPRMD_LastAppChanging(value);
                 ReportPropertyChanging("PRMD_LastApp");
-                _PRMD_LastApp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRMD_LastApp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRMD_LastApp");
                 OnPRMD_LastAppChanged();
             }
@@ -434,7 +434,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PRMD_LastUser
         {
@@ -446,7 +446,7 @@ namespace DAL
             {
                 OnPRMD_LastUserChanging(value);
                 ReportPropertyChanging("PRMD_LastUser");
-                _PRMD_LastUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRMD_LastUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRMD_LastUser");
                 OnPRMD_LastUserChanged();
             }
@@ -458,7 +458,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PRMD_LastDate
         {
@@ -470,7 +470,7 @@ namespace DAL
             {
                 OnPRMD_LastDateChanging(value);
                 ReportPropertyChanging("PRMD_LastDate");
-                _PRMD_LastDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PRMD_LastDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PRMD_LastDate");
                 OnPRMD_LastDateChanged();
             }
@@ -482,7 +482,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MMD_ID
         {
@@ -494,7 +494,7 @@ namespace DAL
             {
                 OnMMD_IDChanging(value);
                 ReportPropertyChanging("MMD_ID");
-                _MMD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MMD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MMD_ID");
                 OnMMD_IDChanged();
             }
@@ -515,10 +515,10 @@ namespace DAL
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SILOModel", Name="Bom_tbProductMasterDetails")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SILOModel", Name="Bom_tbProductMasterDetails")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Bom_tbProductMasterDetails : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Bom_tbProductMasterDetails : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -540,7 +540,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PMD_ID
         {
@@ -554,7 +554,7 @@ namespace DAL
                 {
                     OnPMD_IDChanging(value);
                     ReportPropertyChanging("PMD_ID");
-                    _PMD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PMD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PMD_ID");
                     OnPMD_IDChanged();
                 }
@@ -567,7 +567,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PMD_Name
         {
@@ -579,7 +579,7 @@ namespace DAL
             {
                 OnPMD_NameChanging(value);
                 ReportPropertyChanging("PMD_Name");
-                _PMD_Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PMD_Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PMD_Name");
                 OnPMD_NameChanged();
             }
@@ -591,7 +591,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PMD_Code
         {
@@ -603,7 +603,7 @@ namespace DAL
             {
                 OnPMD_CodeChanging(value);
                 ReportPropertyChanging("PMD_Code");
-                _PMD_Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PMD_Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PMD_Code");
                 OnPMD_CodeChanged();
             }
@@ -615,7 +615,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CMD_ID
         {
@@ -627,7 +627,7 @@ namespace DAL
             {
                 OnCMD_IDChanging(value);
                 ReportPropertyChanging("CMD_ID");
-                _CMD_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CMD_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CMD_ID");
                 OnCMD_IDChanged();
             }
@@ -639,7 +639,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PMD_LastApp
         {
@@ -651,7 +651,7 @@ namespace DAL
             {
                 OnPMD_LastAppChanging(value);
                 ReportPropertyChanging("PMD_LastApp");
-                _PMD_LastApp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PMD_LastApp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PMD_LastApp");
                 OnPMD_LastAppChanged();
             }
@@ -663,7 +663,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PMD_LastUser
         {
@@ -675,7 +675,7 @@ namespace DAL
             {
                 OnPMD_LastUserChanging(value);
                 ReportPropertyChanging("PMD_LastUser");
-                _PMD_LastUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PMD_LastUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PMD_LastUser");
                 OnPMD_LastUserChanged();
             }
@@ -687,7 +687,7 @@ namespace DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PMD_LastDate
         {
@@ -699,7 +699,7 @@ namespace DAL
             {
                 OnPMD_LastDateChanging(value);
                 ReportPropertyChanging("PMD_LastDate");
-                _PMD_LastDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PMD_LastDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PMD_LastDate");
                 OnPMD_LastDateChanged();
             }

@@ -1,9 +1,9 @@
 namespace DAL
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using Model;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using DAL;
     
     public partial class SILOEntities : ObjectContext
     {
@@ -19,7 +19,7 @@ namespace DAL
             this.ContextOptions.LazyLoadingEnabled = true;
         }
 
-        public SILOEntities(System.Data.EntityClient.EntityConnection connection)
+        public SILOEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "SILOEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
