@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Installs PostgreSQL when it is missing, starts it, and creates the silo role and database afresh with the schema.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+if ! ls /usr/lib/postgresql/*/bin/pg_ctl >/dev/null 2>&1; then
+  apt-get update
+  DEBIAN_FRONTEND=noninteractive apt-get install -y postgresql
+fi
+version=$(ls /usr/lib/postgresql | sort -n | tail -n 1)
+pg_lsclusters -h | grep -q "^$version main " || pg_createcluster "$version" main
+pg_ctlcluster "$version" main status >/dev/null || pg_ctlcluster "$version" main start
+runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 <<'SQL'
+DROP DATABASE IF EXISTS silo WITH (FORCE);
+DROP ROLE IF EXISTS silo;
+CREATE ROLE silo LOGIN PASSWORD 'silo';
+CREATE DATABASE silo OWNER silo;
+SQL
+PGPASSWORD=silo psql -q -v ON_ERROR_STOP=1 -h localhost -U silo -d silo -f src/DAL/SILO.sql
