@@ -35,7 +35,7 @@ namespace NpgsqlEF6
                         + ") VALUES (" + string.Join(", ", clauses.Select(clause => Scalar(clause.Value))) + ")";
                 case DbFunctionCommandTree function:
                     return "SELECT * FROM " + Quote(function.EdmFunction.Name)
-                        + "(" + string.Join(", ", tree.Parameters.Select(parameter => "@" + parameter.Key)) + ")";
+                        + "(" + string.Join(", ", function.EdmFunction.Parameters.Select(parameter => "@" + parameter.Name)) + ")";
                 default:
                     throw new NotSupportedException(tree.CommandTreeKind.ToString());
             }
