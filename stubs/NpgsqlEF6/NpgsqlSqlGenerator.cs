@@ -1,6 +1,6 @@
 // Stand-in: SQL generation for the Entity Framework 6 command trees that the SILO jobs make, for PostgreSQL.
 // Query trees (scan, project, filter, comparisons, AND/OR/NOT/IS NULL, constants, parameters, limit, sort),
-// insert trees and function trees; any other expression throws NotSupportedException naming it.
+// insert, update and delete trees and function trees; any other expression throws NotSupportedException naming it.
 namespace NpgsqlEF6
 {
     using System;
@@ -33,6 +33,11 @@ namespace NpgsqlEF6
                     return "INSERT INTO " + Table((DbScanExpression)insert.Target.Expression)
                         + " (" + string.Join(", ", clauses.Select(clause => Quote(((DbPropertyExpression)clause.Property).Property.Name)))
                         + ") VALUES (" + string.Join(", ", clauses.Select(clause => Scalar(clause.Value))) + ")";
+                case DbUpdateCommandTree update when update.Returning == null:
+                    return "UPDATE " + From(update.Target) + " SET " + string.Join(", ", update.SetClauses.Cast<DbSetClause>().Select(clause =>
+                        Quote(((DbPropertyExpression)clause.Property).Property.Name) + " = " + Scalar(clause.Value))) + " WHERE " + Scalar(update.Predicate);
+                case DbDeleteCommandTree delete:
+                    return "DELETE FROM " + From(delete.Target) + " WHERE " + Scalar(delete.Predicate);
                 case DbFunctionCommandTree function:
                     return "SELECT * FROM " + Quote(function.EdmFunction.Name)
                         + "(" + string.Join(", ", function.EdmFunction.Parameters.Select(parameter => "@" + parameter.Name)) + ")";

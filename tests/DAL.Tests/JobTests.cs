@@ -69,7 +69,7 @@ namespace DAL.Tests
         }
 
         [Fact]
-        public void Job3_AddsARowToEachTable()
+        public void Job3_AddsARowToEachTableThenChangesAndDeletesWithSaveChanges()
         {
             var id = Tag();
             var now = new DateTime(2026, 12, 10, 8, 30, 0);
@@ -95,6 +95,14 @@ namespace DAL.Tests
                 Assert.Equal("Maker", context.Acc_tbMakerMasterDetails.Where(row => row.MMD_ID == id).Single().MMD_Name);
                 Assert.Equal("maker", context.Acc_tbMakerAccount.Where(row => row.MAA_ID == id).Single().MAA_Username);
                 Assert.Equal("Y", context.Acc_tbAdminAccount.Where(row => row.ADA_ID == id).Single().ADA_Active);
+                context.Acc_tbCustomerMasterDetails.Where(row => row.CMD_ID == id).Single().CMD_Name = "Renamed";
+                context.DeleteObject(context.Acc_tbAdminAccount.Where(row => row.ADA_ID == id).Single());
+                Assert.Equal(2, context.SaveChanges());
+            }
+            using (var context = Database.Open())
+            {
+                Assert.Equal("Renamed", context.Acc_tbCustomerMasterDetails.Where(row => row.CMD_ID == id).Single().CMD_Name);
+                Assert.Empty(context.Acc_tbAdminAccount.Where(row => row.ADA_ID == id));
             }
         }
 
