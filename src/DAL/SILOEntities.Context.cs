@@ -3,7 +3,6 @@ namespace DAL
     using System;
     using System.Data.Entity.Core.Objects;
     using System.Data.Entity.Core.Objects.DataClasses;
-    using DAL;
     
     public partial class SILOEntities : ObjectContext
     {
