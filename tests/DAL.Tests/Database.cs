@@ -6,7 +6,7 @@ namespace DAL.Tests
     // The silo database that scripts/setup-db.sh makes, reached as the calling program would reach it.
     internal static class Database
     {
-        internal static readonly string ProviderConnectionString = "Host=localhost;Database=silo;Username=silo;Password=silo";
+        internal static readonly string ProviderConnectionString = "Host=localhost;Database=silo;Username=silo;Password=silo;Pooling=false";
 
         internal static readonly string ConnectionString = "metadata=res://*/SILOModel.csdl|res://*/SILOModel.ssdl|res://*/SILOModel.msl;provider=Npgsql;provider connection string=\"" + ProviderConnectionString + "\"";
 
