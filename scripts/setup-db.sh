@@ -9,7 +9,9 @@ if ! ls /usr/lib/postgresql/*/bin/pg_ctl >/dev/null 2>&1; then
 fi
 version=$(ls /usr/lib/postgresql | sort -n | tail -n 1)
 pg_lsclusters -h | grep -q "^$version main " || pg_createcluster "$version" main
-pg_ctlcluster "$version" main status >/dev/null || pg_ctlcluster "$version" main start
+# the machine may be starting the server at the same time, so its answer, not the cluster's status, says it is up
+pg_isready -q || pg_ctlcluster "$version" main start || true
+for _ in $(seq 30); do pg_isready -q && break; sleep 1; done
 if [ "$(runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'silo'")" != 1 ]; then
   runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 <<'SQL'
 DROP ROLE IF EXISTS silo;
